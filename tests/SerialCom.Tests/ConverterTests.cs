@@ -2,10 +2,10 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using SerialCom;
 using Xunit;
 
 namespace SerialCom.Tests
@@ -189,8 +189,7 @@ namespace SerialCom.Tests
             {
                 TrackBar bar = Find<TrackBar>(d, setting + "_trackBar");
                 bar.Value = value;
-                typeof(TrackBar).GetMethod("OnScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(bar, new object[] { EventArgs.Empty });
+                typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { EventArgs.Empty });
                 Assert.Equal(value.ToString(), Find<TextBox>(d, setting + "_textBox").Text);
             };
             InDialog("Image_button", d => scroll(d, "Hue", 40));
