@@ -224,7 +224,7 @@ namespace SerialCom
             // 
             this.HShift_textBox.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.HShift_textBox.Location = new System.Drawing.Point(299, 169);
-            this.HShift_textBox.MaxLength = 3;
+            this.HShift_textBox.MaxLength = 4;
             this.HShift_textBox.Name = "HShift_textBox";
             this.HShift_textBox.Size = new System.Drawing.Size(40, 22);
             this.HShift_textBox.TabIndex = 70;

@@ -52,6 +52,9 @@ namespace SerialCom
             {
                 SerialConnector Port = new SerialConnector(this.Port_comboBox.Text);
                 Port.Open();
+                // Releases the port connected before, which would otherwise stay open until exit.
+                if (this.m_Port != null)
+                    this.m_Port.Close();
                 this.m_Port = Port;
             }
             catch (Exception ex)

@@ -2,8 +2,11 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -81,6 +84,25 @@ namespace SerialCom.Tests
             Find<Button>(form, button).PerformClick();
         }
 
+        [DllImport("libc")]
+        private static extern int readlink(string path, byte[] buf, int size);
+
+        private static string LinkTarget(string link)
+        {
+            byte[] buf = new byte[256];
+            int n = readlink(link, buf, buf.Length);
+            return n < 0 ? null : Encoding.ASCII.GetString(buf, 0, n);
+        }
+
+        /// <summary>
+        /// How many of this process's file descriptors are open on the port's pseudo-terminal.
+        /// </summary>
+        private static int OpenOnPort()
+        {
+            string port = LinkTarget(PortPair.PortName);
+            return Directory.GetFileSystemEntries("/proc/self/fd").Count(fd => LinkTarget(fd) == port);
+        }
+
         private void Connect()
         {
             Find<ComboBox>(main, "Port_comboBox").Text = PortPair.PortName;
@@ -143,6 +165,11 @@ namespace SerialCom.Tests
             Connect();
 
             Assert.All(buttons, b => Assert.True(Find<Button>(main, b).Enabled));
+
+            // Connecting again releases the port opened before.
+            int open = OpenOnPort();
+            Connect();
+            Assert.Equal(open, OpenOnPort());
         }
 
         [Fact]
@@ -178,7 +205,19 @@ namespace SerialCom.Tests
                 Assert.Equal("0 1 2 8 0 1 64", Apply(d, "Sharpness", "100"));
                 Assert.Equal("0 1 2 2 0 1 128", Apply(d, "Brightness", "abc"));
             });
-            InDialog("Adjustment_button", d => Assert.Equal("0 1 3 5 0 1 0", Apply(d, "HShift", "-150")));
+            InDialog("Adjustment_button", d =>
+            {
+                Assert.Equal("0 1 3 5 0 1 0", Apply(d, "HShift", "-150"));
+
+                // Typed key by key, as WM_CHAR messages, so that the box's MaxLength applies.
+                TextBox box = Find<TextBox>(d, "HShift_textBox");
+                box.SelectAll();
+                MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (char c in "-100")
+                    wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+                Assert.Equal("-100", box.Text);
+                Assert.Equal("0 1 3 5 0 1 0", ApplyFrame(d, "HShift"));
+            });
         }
 
         [Fact]
