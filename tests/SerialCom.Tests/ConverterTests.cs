@@ -135,7 +135,7 @@ namespace SerialCom.Tests
         }
 
         /// <summary>
-        /// Types text into a dialog's text box, clicks the Apply beside it, and returns the frame sent.
+        /// Sets the text of a dialog's text box, clicks the Apply beside it, and returns the frame sent.
         /// </summary>
         private string Apply(Form dialog, string setting, string text)
         {
